@@ -9,8 +9,6 @@ public class CheckpointManager : MonoBehaviour
     
     FlashLight fLight;
 
-	public CheckpointManager () { }
-
     IEnumerator Start () {
 		// Defers the lookup until the first frame ends.
 		yield return new WaitForEndOfFrame ();
